@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace glTF_BinExporter.glTF
+{
+    /// <summary>
+    /// Adds no fields, only a distinct type for emissive references.
+    /// </summary>
+    public class EmissiveTexture : BaseColorTexture
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Newtonsoft.Json;
+
+namespace glTF_BinExporter.glTF
+{
+    /// <summary>
+    /// Adds scale to the base reference; it defaults to 0 unless set, and that 0 is written.
+    /// </summary>
+    public class NormalTexture : BaseColorTexture
+    {
+        public float scale;
+    }
+}
