@@ -13,10 +13,10 @@ namespace glTF_BinExporter.glTF.Tests
         }
 
         [Fact]
-        public void NormalAndOcclusionWriteUnsetScaleAndStrengthAsZero()
+        public void NormalAndOcclusionWriteUnsetScaleAndStrengthAsOne()
         {
-            Assert.Equal("{\"scale\":0.0,\"index\":1,\"texCoord\":0}", JsonConvert.SerializeObject(new NormalTexture { index = 1 }));
-            Assert.Equal("{\"strength\":0.0,\"index\":4,\"texCoord\":0}", JsonConvert.SerializeObject(new OcclusionTexture { index = 4 }));
+            Assert.Equal("{\"scale\":1.0,\"index\":1,\"texCoord\":0}", JsonConvert.SerializeObject(new NormalTexture { index = 1 }));
+            Assert.Equal("{\"strength\":1.0,\"index\":4,\"texCoord\":0}", JsonConvert.SerializeObject(new OcclusionTexture { index = 4 }));
         }
     }
 }
